@@ -5,10 +5,10 @@ using grpc = global::Grpc.Core;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.WorkTeamPlus.CheckItem.V1 {
-  /// <summary>Holder for reflection information generated from Protos/CheckItem/V1/ServiceV1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/workteamplus/checkitem/v1/service-v1.proto</summary>
   public static partial class ServiceV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for Protos/CheckItem/V1/ServiceV1.proto</summary>
+    /// <summary>File descriptor for api/workteamplus/checkitem/v1/service-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Reading this forces the static constructor to run, which also forces the descriptors of
       // the imported files to load.
